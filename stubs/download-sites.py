@@ -15,13 +15,13 @@ import subprocess
 import sys
 import threading
 
-state = sys.argv[2] if len(sys.argv) > 2 else os.path.join(os.path.dirname(os.path.abspath(__file__)), ".state")
+state = sys.argv[2]
 lock = threading.Lock()
 contexts = {}
 
 
 def openssl(*args, stdin=None):
-    subprocess.run(("openssl",) + args, input=stdin, check=True, capture_output=True)
+    return subprocess.run(("openssl",) + args, input=stdin, check=True, capture_output=True).stdout
 
 
 def in_state(name):
@@ -49,8 +49,7 @@ def context_for(host):
                 extensions = in_state(os.path.join("certs", host + ".ext"))
                 with open(extensions, "w") as f:
                     f.write("subjectAltName=DNS:%s\nextendedKeyUsage=serverAuth\n" % host)
-                request = subprocess.run(["openssl", "req", "-new", "-key", in_state("host.key"), "-subj", "/CN=" + host],
-                                         check=True, capture_output=True).stdout
+                request = openssl("req", "-new", "-key", in_state("host.key"), "-subj", "/CN=" + host)
                 openssl("x509", "-req", "-CA", in_state("ca.crt"), "-CAkey", in_state("ca.key"), "-set_serial",
                         str(int.from_bytes(os.urandom(8), "big")), "-days", "825", "-extfile", extensions,
                         "-out", cert, stdin=request)
@@ -87,6 +86,6 @@ class Proxy(http.server.BaseHTTPRequestHandler):
 
 if __name__ == "__main__":
     make_authority()
-    server = http.server.ThreadingHTTPServer(("127.0.0.1", int(sys.argv[1]) if len(sys.argv) > 1 else 0), Proxy)
+    server = http.server.ThreadingHTTPServer(("127.0.0.1", int(sys.argv[1])), Proxy)
     print(server.server_address[1], flush=True)
     server.serve_forever()

@@ -17,7 +17,6 @@ import threading
 
 state = sys.argv[2]
 lock = threading.Lock()
-contexts = {}
 
 
 def openssl(*args, stdin=None):
@@ -42,21 +41,19 @@ def make_authority():
 
 def context_for(host):
     """A TLS server context with a certificate for host, made and signed on first use."""
+    cert = in_state(os.path.join("certs", host + ".crt"))
     with lock:
-        if host not in contexts:
-            cert = in_state(os.path.join("certs", host + ".crt"))
-            if not os.path.exists(cert):
-                extensions = in_state(os.path.join("certs", host + ".ext"))
-                with open(extensions, "w") as f:
-                    f.write("subjectAltName=DNS:%s\nextendedKeyUsage=serverAuth\n" % host)
-                request = openssl("req", "-new", "-key", in_state("host.key"), "-subj", "/CN=" + host)
-                openssl("x509", "-req", "-CA", in_state("ca.crt"), "-CAkey", in_state("ca.key"), "-set_serial",
-                        str(int.from_bytes(os.urandom(8), "big")), "-days", "825", "-extfile", extensions,
-                        "-out", cert, stdin=request)
-            context = ssl.SSLContext(ssl.PROTOCOL_TLS_SERVER)
-            context.load_cert_chain(cert, in_state("host.key"))
-            contexts[host] = context
-        return contexts[host]
+        if not os.path.exists(cert):
+            extensions = in_state(os.path.join("certs", host + ".ext"))
+            with open(extensions, "w") as f:
+                f.write("subjectAltName=DNS:%s\nextendedKeyUsage=serverAuth\n" % host)
+            request = openssl("req", "-new", "-key", in_state("host.key"), "-subj", "/CN=" + host)
+            openssl("x509", "-req", "-CA", in_state("ca.crt"), "-CAkey", in_state("ca.key"), "-set_serial",
+                    str(int.from_bytes(os.urandom(8), "big")), "-days", "825", "-extfile", extensions,
+                    "-out", cert, stdin=request)
+    context = ssl.SSLContext(ssl.PROTOCOL_TLS_SERVER)
+    context.load_cert_chain(cert, in_state("host.key"))
+    return context
 
 
 class Proxy(http.server.BaseHTTPRequestHandler):

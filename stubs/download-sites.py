@@ -7,9 +7,15 @@ stand-in installer file that names the address that was asked for. A CONNECT hos
 answered 200 and then spoken to in TLS with a certificate for that host, signed by a stand-in
 certificate authority made with openssl on first use and kept in the folder given as the second
 argument (ca.crt there is what the client must trust).
+
+It also answers FTP on 127.0.0.1 port 21 (which needs root; without it a line on stderr says so):
+RETR sends the same kind of file, naming the path asked for, through a passive data connection,
+and every other command gets a plain success reply.
 """
 import http.server
 import os
+import socket
+import socketserver
 import ssl
 import subprocess
 import sys
@@ -70,7 +76,7 @@ class Proxy(http.server.BaseHTTPRequestHandler):
 
     def do_GET(self):
         url = "https://" + self.tunnel + self.path if self.tunnel else self.path
-        body = ("Stand-in installer for %s\n" % url).encode()
+        body = stand_in(url)
         self.send_response(200)
         self.send_header("Content-Type", "application/octet-stream")
         self.send_header("Content-Length", str(len(body)))
@@ -81,8 +87,46 @@ class Proxy(http.server.BaseHTTPRequestHandler):
         sys.stderr.write("download-sites: " + format % args + "\n")
 
 
+def stand_in(address):
+    return ("Stand-in installer for %s\n" % address).encode()
+
+
+class Ftp(socketserver.StreamRequestHandler):
+    replies = {"USER": "331 Password required", "PASS": "230 Logged in", "PWD": '257 "/"', "QUIT": "221 Bye"}
+
+    def reply(self, line):
+        self.wfile.write((line + "\r\n").encode())
+
+    def handle(self):
+        self.reply("220 Stand-in download site")
+        data = None
+        for line in self.rfile:
+            command, _, argument = line.decode().strip().partition(" ")
+            command = command.upper()
+            if command == "PASV":
+                data = socket.create_server(("127.0.0.1", 0))
+                port = data.getsockname()[1]
+                self.reply("227 Entering Passive Mode (127,0,0,1,%d,%d)" % (port // 256, port % 256))
+            elif command == "RETR":
+                self.reply("150 Opening data connection")
+                with data.accept()[0] as connection:
+                    connection.sendall(stand_in(argument))
+                data.close()
+                self.reply("226 Transfer complete")
+            else:
+                self.reply(self.replies.get(command, "200 OK"))
+            if command == "QUIT":
+                break
+
+
 if __name__ == "__main__":
     make_authority()
+    try:
+        socketserver.ThreadingTCPServer.allow_reuse_address = True
+        ftp = socketserver.ThreadingTCPServer(("127.0.0.1", 21), Ftp)
+        threading.Thread(target=ftp.serve_forever, daemon=True).start()
+    except OSError as error:
+        sys.stderr.write("download-sites: no FTP on 127.0.0.1:21 (%s); ftp downloads will fail\n" % error)
     server = http.server.ThreadingHTTPServer(("127.0.0.1", int(sys.argv[1])), Proxy)
     print(server.server_address[1], flush=True)
     server.serve_forever()

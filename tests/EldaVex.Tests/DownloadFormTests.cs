@@ -12,11 +12,12 @@ namespace EldaVex.Tests
         public void DownloadsAndInstallsTheTickedPrograms()
         {
             var form = Open<DownloadForm>();
-            Tick(form, "zip", "UltraVNC");
+            Tick(form, "zip", "UltraVNC", "AcrobatReader");
             Click(form, "DownloadButton");
+            Assert.Equal("Stand-in installer for pub/adobe/reader/win/11.x/11.0.00/en_US/AdbeRdr11000_en_US.msi\n", Downloaded("Acrobat.msi"));
             Assert.Equal("Stand-in installer for http://www.uvnc.eu/download/10962/UltraVnc_10962_x64.msi\n", Downloaded("VNCServer.msi"));
             Assert.Equal("Stand-in installer for https://www.7-zip.org/a/7z1900-x64.msi\n", Downloaded("7z.msi"));
-            Assert.Equal(new[] { @"msiexec.exe /i C:\DownloadAuto\VNCServer.msi/passive", @"msiexec.exe /i C:\DownloadAuto\7z.msi/passive" }, Log());
+            Assert.Equal(new[] { @"msiexec.exe /i C:\DownloadAuto\Acrobat.msi/passive", @"msiexec.exe /i C:\DownloadAuto\VNCServer.msi/passive", @"msiexec.exe /i C:\DownloadAuto\7z.msi/passive" }, Log());
             Assert.DoesNotContain("Processo falhou!", Messages);
         }
 

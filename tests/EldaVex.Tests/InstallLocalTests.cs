@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -7,6 +8,7 @@ namespace EldaVex.Tests
     public class InstallLocalTests : FormTest
     {
         private const string Share = @"\192.168.254.200\01-Programas\16-Por Tecnicos DTI\Joaquim\Programas\";
+        private const string Antivirus = "//192.168.254.200/01-Programas/01-Antivírus/";
         private const string Office13Pro = "//192.168.254.200/01-Programas/16-Por Tecnicos DTI/Joaquim/Programas/Office/Office13pro/setup64.exe";
 
         private InstallLocal Install(string office, params string[] packages)
@@ -23,8 +25,12 @@ namespace EldaVex.Tests
         [Fact]
         public void InstallsTheTickedPackagesInOrderThenTheOfficeSuite()
         {
-            Install("Office 13 Pro", "LocalJava", "LocalChrome");
-            Assert.Equal(new[] { "msiexec.exe /i " + Share + "Chrome.msi /passive", "cmd.exe /c " + Share + "Java.exe /s", Office13Pro }, Log());
+            Install("Office 13 Pro", "LocalJava", "LocalChrome", "DHCPSophos");
+            var log = Log();
+            Assert.Equal(new[] { "msiexec.exe /i " + Share + "Chrome.msi /passive", "cmd.exe /c " + Share + "Java.exe /s" }, log.Take(2));
+            Assert.Equal(new[] { Antivirus + "SOPHOS BACKUP.txt", Antivirus + "savw_103_sa_sfx.exe" }, log.Skip(2).Take(2).OrderBy(line => line, StringComparer.Ordinal));
+            Assert.Equal(new[] { Office13Pro }, log.Skip(4));
+            Assert.DoesNotContain("Operação falhou!", Messages);
         }
 
         [Fact]

@@ -73,6 +73,7 @@ namespace EldaVex
             catch (Exception ex)
             {
                 MessageBox.Show("Processo Falhou:");
+                return;
             }
             finally { }
 
@@ -84,7 +85,7 @@ namespace EldaVex
                     Atendimento.DownloadFile("ftp://ftp.adobe.com/pub/adobe/reader/win/11.x/11.0.00/en_US/AdbeRdr11000_en_US.msi", @"C:\DownloadAuto\Acrobat.msi");
                     Process Atendimento1 = new Process();
                     Atendimento1.StartInfo.FileName = @"msiexec.exe";
-                    Atendimento1.StartInfo.Arguments = "/i \"C:\\DownloadAuto\\Acrobat.msi\"/passive";
+                    Atendimento1.StartInfo.Arguments = "/i \"C:\\DownloadAuto\\Acrobat.msi\" /passive";
                     Atendimento1.Start();
                     Atendimento1.WaitForExit();
                 }
@@ -94,7 +95,7 @@ namespace EldaVex
                     Atendimento.DownloadFile("https://ufpr.dl.sourceforge.net/project/vlcplayermsiinstallers/v3.0.6/vlc-3.0.6.msi", @"C:\DownloadAuto\VLC.msi");
                     Process Atendimento1 = new Process();
                     Atendimento1.StartInfo.FileName = @"msiexec.exe";
-                    Atendimento1.StartInfo.Arguments = "/i \"C:\\DownloadAuto\\VLC.msi\"/passive";
+                    Atendimento1.StartInfo.Arguments = "/i \"C:\\DownloadAuto\\VLC.msi\" /passive";
                     Atendimento1.Start();
                     Atendimento1.WaitForExit();
                 }
@@ -104,7 +105,7 @@ namespace EldaVex
                     Atendimento.DownloadFile("http://www.uvnc.eu/download/10962/UltraVnc_10962_x64.msi", @"C:\DownloadAuto\VNCServer.msi");
                     Process Atendimento1 = new Process();
                     Atendimento1.StartInfo.FileName = @"msiexec.exe";
-                    Atendimento1.StartInfo.Arguments = "/i \"C:\\DownloadAuto\\VNCServer.msi\"/passive";
+                    Atendimento1.StartInfo.Arguments = "/i \"C:\\DownloadAuto\\VNCServer.msi\" /passive";
                     Atendimento1.Start();
                     Atendimento1.WaitForExit();
                 }
@@ -124,7 +125,7 @@ namespace EldaVex
                     Atendimento.DownloadFile("https://www.7-zip.org/a/7z1900-x64.msi", @"C:\DownloadAuto\7z.msi");
                     Process Atendimento1 = new Process();
                     Atendimento1.StartInfo.FileName = @"msiexec.exe";
-                    Atendimento1.StartInfo.Arguments = "/i \"C:\\DownloadAuto\\7z.msi\"/passive";
+                    Atendimento1.StartInfo.Arguments = "/i \"C:\\DownloadAuto\\7z.msi\" /passive";
                     Atendimento1.Start();
                     Atendimento1.WaitForExit();
                 }
@@ -144,7 +145,7 @@ namespace EldaVex
                     Atendimento.DownloadFile("https://download.anydesk.com/AnyDesk-CM.msi", @"C:\DownloadAuto\AnyDeskCM.msi");
                     Process Atendimento1 = new Process();
                     Atendimento1.StartInfo.FileName = "msiexec.exe";
-                    Atendimento1.StartInfo.Arguments = "/i \"C:\\DownloadAuto\\AnyDeskCM.msi\"/passive";
+                    Atendimento1.StartInfo.Arguments = "/i \"C:\\DownloadAuto\\AnyDeskCM.msi\" /passive";
                     Atendimento1.Start();
                     Atendimento1.WaitForExit();
                 }
@@ -154,7 +155,7 @@ namespace EldaVex
                     Atendimento.DownloadFile("https://download.anydesk.com/AnyDesk-SM.msi", @"C:\DownloadAuto\AnyDeskSM.msi");
                     Process Atendimento1 = new Process();
                     Atendimento1.StartInfo.FileName = @"msiexec.exe";
-                    Atendimento1.StartInfo.Arguments = "/i \"C:\\DownloadAuto\\AnyDeskSM.msi\"/passive";
+                    Atendimento1.StartInfo.Arguments = "/i \"C:\\DownloadAuto\\AnyDeskSM.msi\" /passive";
                     Atendimento1.Start();
                     Atendimento1.WaitForExit();
                 }
@@ -164,7 +165,7 @@ namespace EldaVex
                     Atendimento.DownloadFile("https://github.com/cyanfish/naps2/releases/download/v6.1.2/naps2-6.1.2-setup.msi", @"C:\DownloadAuto\NAPS2.msi");
                     Process Atendimento1 = new Process();
                     Atendimento1.StartInfo.FileName = @"msiexec.exe";
-                    Atendimento1.StartInfo.Arguments = "/i \"C:\\DownloadAuto\\NAPS2.msi\"/passive";
+                    Atendimento1.StartInfo.Arguments = "/i \"C:\\DownloadAuto\\NAPS2.msi\" /passive";
                     Atendimento1.Start();
                     Atendimento1.WaitForExit();
                 }
@@ -406,21 +407,29 @@ namespace EldaVex
 
         private void Gescon_Click(object sender, EventArgs e)
         {
-            System.IO.Directory.CreateDirectory(@"C:\DownloadAuto\");
-            WebClient Temp = new WebClient();
-            Temp.DownloadFile("https://get.webpkiplugin.com/Downloads/2.10.0/setup-win-pt", @"C:\DownloadAuto\WebPKIChrome.msi");
-            Temp.DownloadFile("https://get.webpkiplugin.com/Downloads/2.7.0/setup-ie", @"C:\DownloadAuto\WebPKIie.exe");
-            Process Temp1 = new Process();
-            Temp1.StartInfo.FileName = "msiexec.exe";
-            Temp1.StartInfo.Arguments = "/i c:\\DownloadAuto\\WebPKIChrome.msi /passive";
-            Temp1.Start();
-            Temp1.WaitForExit();
-            Process Temp2 = new Process();
-            Temp2.StartInfo.FileName = "cmd.exe";
-            Temp2.StartInfo.Arguments = "/c c:\\DownloadAuto\\WebPKIie.exe /passive";
-            Temp2.Start();
-            Temp2.WaitForExit();
-            MessageBox.Show("Web PKI para chrome e IE foram instalados! \nÉ necessário habilitar os componentes no IE e instalar a extensão no chrome.");
+            try
+            {
+                System.IO.Directory.CreateDirectory(@"C:\DownloadAuto\");
+                WebClient Temp = new WebClient();
+                Temp.DownloadFile("https://get.webpkiplugin.com/Downloads/2.10.0/setup-win-pt", @"C:\DownloadAuto\WebPKIChrome.msi");
+                Temp.DownloadFile("https://get.webpkiplugin.com/Downloads/2.7.0/setup-ie", @"C:\DownloadAuto\WebPKIie.exe");
+                Process Temp1 = new Process();
+                Temp1.StartInfo.FileName = "msiexec.exe";
+                Temp1.StartInfo.Arguments = "/i c:\\DownloadAuto\\WebPKIChrome.msi /passive";
+                Temp1.Start();
+                Temp1.WaitForExit();
+                Process Temp2 = new Process();
+                Temp2.StartInfo.FileName = "cmd.exe";
+                Temp2.StartInfo.Arguments = "/c c:\\DownloadAuto\\WebPKIie.exe /passive";
+                Temp2.Start();
+                Temp2.WaitForExit();
+                MessageBox.Show("Web PKI para chrome e IE foram instalados! \nÉ necessário habilitar os componentes no IE e instalar a extensão no chrome.");
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Processo falhou!");
+            }
+            finally { }
         }
 
         private void UltraViewer_CheckedChanged(object sender, EventArgs e)

@@ -12,14 +12,15 @@ namespace EldaVex
 
         private void Starsign64Token_Click(object sender, EventArgs e)
         {
+            System.IO.Directory.CreateDirectory(@"C:\DownloadAuto\");
             System.Net.WebClient WebClient = new System.Net.WebClient();
-            WebClient.DownloadFile("http://drivers.certisign.com.br/midias/tokens/gdburti/64bits/2k-xp-vi-7/GDsetupStarsignCUTx64.exe", @"C:\DownloadAuto\Starsign64.exe");
+            WebClient.DownloadFile("https://drivers.certisign.com.br/midias/tokens/gdburti/64bits/2k-xp-vi-7/GDsetupStarsignCUTx64.exe", @"C:\DownloadAuto\Starsign64.exe");
             System.Diagnostics.Process Process = new System.Diagnostics.Process();
             Process.StartInfo.FileName = @"cmd.exe";
             Process.StartInfo.Arguments = "/c " + "\"C:\\DownloadAuto\\Starsign64.exe\" /s";
             Process.Start();
             Process.WaitForExit();
-            WebClient.DownloadFile("http://www.downloadcertisign.com.br/site/midias/tokens/safenet/64bits/Safenet_Authentication_Client_8.1SP2-x64.msi", @"C:\DownloadAuto\Certisign64.msi");
+            WebClient.DownloadFile("https://www.downloadcertisign.com.br/site/midias/tokens/safenet/64bits/Safenet_Authentication_Client_8.1SP2-x64.msi", @"C:\DownloadAuto\Certisign64.msi");
             System.Diagnostics.Process ProcessMSI = new System.Diagnostics.Process();
             ProcessMSI.StartInfo.FileName = @"msiexec.exe";
             ProcessMSI.StartInfo.Arguments = @"/i " + "\"C:\\DownloadAuto\\Certisign64.msi\"" + " /passive";
@@ -31,14 +32,15 @@ namespace EldaVex
 
         private void Starsign32Token_Click(object sender, EventArgs e)
         {
+            System.IO.Directory.CreateDirectory(@"C:\DownloadAuto\");
             System.Net.WebClient WebClient = new System.Net.WebClient();
-            WebClient.DownloadFile("http://drivers.certisign.com.br/midias/tokens/gdburti/32bits/2k-xp-vi-7/GDsetupStarsignCUTx32.exe", @"C:\DownloadAuto\Starsign32.exe");
+            WebClient.DownloadFile("https://drivers.certisign.com.br/midias/tokens/gdburti/32bits/2k-xp-vi-7/GDsetupStarsignCUTx32.exe", @"C:\DownloadAuto\Starsign32.exe");
             System.Diagnostics.Process Process = new System.Diagnostics.Process();
             Process.StartInfo.FileName = "cmd.exe";
             Process.StartInfo.Arguments = "/c " + "\"C:\\DownloadAuto\\Starsign32.exe\" /s";
             Process.Start();
             Process.WaitForExit();
-            WebClient.DownloadFile("http://www.downloadcertisign.com.br/site/midias/tokens/safenet/32bits/Safenet_Authentication_Client_8.1SP2-x32.msi", @"C:\DownloadAuto\Certisign32.msi");
+            WebClient.DownloadFile("https://www.downloadcertisign.com.br/site/midias/tokens/safenet/32bits/Safenet_Authentication_Client_8.1SP2-x32.msi", @"C:\DownloadAuto\Certisign32.msi");
             System.Diagnostics.Process ProcessMSI = new System.Diagnostics.Process();
             ProcessMSI.StartInfo.FileName = @"msiexec.exe";
             ProcessMSI.StartInfo.Arguments = "/i " + "\"C:\\DownloadAuto\\Certisign32.msi\" /passive";
@@ -50,8 +52,9 @@ namespace EldaVex
 
         private void SafeNet64Token_Click(object sender, EventArgs e)
         {
+            System.IO.Directory.CreateDirectory(@"C:\DownloadAuto\");
             System.Net.WebClient WebClient = new System.Net.WebClient();
-            WebClient.DownloadFile("http://www.downloadcertisign.com.br/site/midias/tokens/safenet/64bits/Safenet_Authentication_Client_8.1SP2-x64.msi", @"C:\DownloadAuto\Certisign64.msi");
+            WebClient.DownloadFile("https://www.downloadcertisign.com.br/site/midias/tokens/safenet/64bits/Safenet_Authentication_Client_8.1SP2-x64.msi", @"C:\DownloadAuto\Certisign64.msi");
             System.Diagnostics.Process ProcessMSI = new System.Diagnostics.Process();
             ProcessMSI.StartInfo.FileName = @"msiexec.exe";
             ProcessMSI.StartInfo.Arguments = @"/i " + "\"C:\\DownloadAuto\\Certisign64.msi\"" + " /passive";
@@ -63,8 +66,9 @@ namespace EldaVex
 
         private void SafeNet32Token_Click(object sender, EventArgs e)
         {
+            System.IO.Directory.CreateDirectory(@"C:\DownloadAuto\");
             System.Net.WebClient WebClient = new System.Net.WebClient();
-            WebClient.DownloadFile("http://www.downloadcertisign.com.br/site/midias/tokens/safenet/32bits/Safenet_Authentication_Client_8.1SP2-x32.msi", @"C:\DownloadAuto\Certisign32.msi");
+            WebClient.DownloadFile("https://www.downloadcertisign.com.br/site/midias/tokens/safenet/32bits/Safenet_Authentication_Client_8.1SP2-x32.msi", @"C:\DownloadAuto\Certisign32.msi");
             System.Diagnostics.Process ProcessMSI = new System.Diagnostics.Process();
             ProcessMSI.StartInfo.FileName = @"msiexec.exe";
             ProcessMSI.StartInfo.Arguments = @"/i " + "\"C:\\DownloadAuto\\Certisign32.msi\"" + " /passive";
@@ -76,14 +80,15 @@ namespace EldaVex
 
         private void DriverCartao64_Click(object sender, EventArgs e)
         {
+            System.IO.Directory.CreateDirectory(@"C:\DownloadAuto\");
             System.Net.WebClient WebClient = new System.Net.WebClient();
-            WebClient.DownloadFile("http://drivers.certisign.com.br/midias/tokens/gdburti/64bits/2k-xp-vi-7/GDsetupStarsignCUTx64.exe", @"C:\DownloadAuto\Starsign64.exe");
+            WebClient.DownloadFile("https://drivers.certisign.com.br/midias/tokens/gdburti/64bits/2k-xp-vi-7/GDsetupStarsignCUTx64.exe", @"C:\DownloadAuto\Starsign64.exe");
             System.Diagnostics.Process Process = new System.Diagnostics.Process();
             Process.StartInfo.FileName = @"cmd.exe";
             Process.StartInfo.Arguments = "/c " + "\"C:\\DownloadAuto\\Starsign64.exe\" /s";
             Process.Start();
             Process.WaitForExit();
-            WebClient.DownloadFile("http://www.downloadcertisign.com.br/site/midias/tokens/safenet/64bits/Safenet_Authentication_Client_8.1SP2-x64.msi", @"C:\DownloadAuto\Certisign64.msi");
+            WebClient.DownloadFile("https://www.downloadcertisign.com.br/site/midias/tokens/safenet/64bits/Safenet_Authentication_Client_8.1SP2-x64.msi", @"C:\DownloadAuto\Certisign64.msi");
             System.Diagnostics.Process ProcessMSI = new System.Diagnostics.Process();
             ProcessMSI.StartInfo.FileName = @"msiexec.exe";
             ProcessMSI.StartInfo.Arguments = @"/i " + "\"C:\\DownloadAuto\\Certisign64.msi\"" + " /passive";
@@ -95,14 +100,15 @@ namespace EldaVex
 
         private void DriverCartao32_Click(object sender, EventArgs e)
         {
+            System.IO.Directory.CreateDirectory(@"C:\DownloadAuto\");
             System.Net.WebClient WebClient = new System.Net.WebClient();
-            WebClient.DownloadFile("http://drivers.certisign.com.br/midias/tokens/gdburti/32bits/2k-xp-vi-7/GDsetupStarsignCUTx32.exe", @"C:\DownloadAuto\Starsign32.exe");
+            WebClient.DownloadFile("https://drivers.certisign.com.br/midias/tokens/gdburti/32bits/2k-xp-vi-7/GDsetupStarsignCUTx32.exe", @"C:\DownloadAuto\Starsign32.exe");
             System.Diagnostics.Process Process = new System.Diagnostics.Process();
             Process.StartInfo.FileName = "cmd.exe";
             Process.StartInfo.Arguments = "/c " + "\"C:\\DownloadAuto\\Starsign32.exe\" /s";
             Process.Start();
             Process.WaitForExit();
-            WebClient.DownloadFile("http://www.downloadcertisign.com.br/site/midias/tokens/safenet/32bits/Safenet_Authentication_Client_8.1SP2-x32.msi", @"C:\DownloadAuto\Certisign32.msi");
+            WebClient.DownloadFile("https://www.downloadcertisign.com.br/site/midias/tokens/safenet/32bits/Safenet_Authentication_Client_8.1SP2-x32.msi", @"C:\DownloadAuto\Certisign32.msi");
             System.Diagnostics.Process ProcessMSI = new System.Diagnostics.Process();
             ProcessMSI.StartInfo.FileName = @"msiexec.exe";
             ProcessMSI.StartInfo.Arguments = "/i " + "\"C:\\DownloadAuto\\Certisign32.msi\" /passive";
@@ -126,10 +132,10 @@ namespace EldaVex
                 " && certutil -addstore CA \"" +
                 "\\\\192.168.254.200\\01-Programas\\16-Por Tecnicos DTI\\Fulano\\Programas\\Config(s)\\Certificados\\AC-Certisign-G7.cer" +
                 "\"" +
-                " && certutil -addstore CA \"" +
+                " && certutil -addstore Root \"" +
                 "\\\\192.168.254.200\\01-Programas\\16-Por Tecnicos DTI\\Fulano\\Programas\\Config(s)\\Certificados\\AC-Raiz-V2.cer" +
                 "\"" +
-                " && certutil -addstore CA \"" +
+                " && certutil -addstore Root \"" +
                 "\\\\192.168.254.200\\01-Programas\\16-Por Tecnicos DTI\\Fulano\\Programas\\Config(s)\\Certificados\\AC-Raiz-V5.cer" +
                 "\"" +
                 " && certutil -addstore CA \"" +

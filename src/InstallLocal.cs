@@ -14,11 +14,6 @@ namespace EldaVex
         /// </summary>
         private delegate void EscondePB();
 
-        /// <summary>
-        /// Used with Invoke so that Instalaroffice runs on the UI thread, which owns OfficeList.
-        /// </summary>
-        private delegate void Installoffice();
-
         public InstallLocal()
         {
             InitializeComponent();
@@ -50,8 +45,8 @@ namespace EldaVex
         /// <summary>
         /// Runs on a worker thread. It installs each ticked package in the fixed order below, one
         /// at a time, and waits for each installer to exit before starting the next. Only after all
-        /// of them does it hand the office choice and the hiding of the animation back to the UI
-        /// thread.
+        /// of them does it install the office choice, and then it hands the hiding of the animation
+        /// back to the UI thread.
         /// </summary>
         private void ProcessarInfo()
         {
@@ -249,12 +244,19 @@ namespace EldaVex
                                 "\nVerifique a conexão com servidor \"192.168.254.200\"");
             }
 
-            // Invoke blocks this worker until the delegate finishes on the UI thread. The office
-            // installer therefore finishes before the animation is hidden on the next line. This
-            // line is reached even when the try above failed, so an office suite is still
-            // attempted after a failed package.
-            Invoke(new Installoffice(Instalaroffice));
-            Invoke(new EscondePB(EsconderPB));
+            // The office installer is waited on here, on this worker, so the form keeps repainting
+            // the overlay, and it finishes before the animation is hidden below. This line is
+            // reached even when the try above failed, so an office suite is still attempted after
+            // a failed package.
+            Instalaroffice();
+            try
+            {
+                Invoke(new EscondePB(EsconderPB));
+            }
+            catch (InvalidOperationException)
+            {
+                // The form was closed during the run, so there is no overlay left to hide.
+            }
         }
 
         /// <summary>
@@ -267,8 +269,9 @@ namespace EldaVex
             var pastaArquivos = @"\\192.168.254.200\01-Programas\16-Por Tecnicos DTI\Joaquim\Programas";
             try
             {
-                // A null selection, or the blank first entry, matches no case, so no office suite
-                // is installed. The case labels must match the combo box item strings exactly.
+                // Read on the worker thread, as the check boxes are. A null selection, or the blank
+                // first entry, matches no case, so no office suite is installed. The case labels
+                // must match the combo box item strings exactly.
                 switch (OfficeList.SelectedItem as string)
                 {
                     case "WPS 2019":

@@ -35,6 +35,7 @@ namespace EldaVex
             build.StartInfo.FileName = @"cmd.exe";
             build.StartInfo.Arguments = "/c " + @"C:\Windows\SysWOW64\slmgr.vbs -ipk " + SomenteLetrasENumeros(WinKey1.Text) + "-" + SomenteLetrasENumeros(WinKey2.Text) + "-" + SomenteLetrasENumeros(WinKey3.Text) + "-" + SomenteLetrasENumeros(WinKey4.Text) + "-" + SomenteLetrasENumeros(WinKey5.Text);
             build.Start();
+            build.Dispose();
 
             Close();
         }
@@ -45,6 +46,7 @@ namespace EldaVex
             build.StartInfo.FileName = @"cmd.exe";
             build.StartInfo.Arguments = "/c " + @"C:\Windows\SysWOW64\slmgr.vbs -dli";
             build.Start();
+            build.Dispose();
         }
 
 

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using Xunit;
@@ -17,7 +18,7 @@ namespace EldaVex.Tests
             Assert.Equal("Stand-in installer for pub/adobe/reader/win/11.x/11.0.00/en_US/AdbeRdr11000_en_US.msi\n", Downloaded("Acrobat.msi"));
             Assert.Equal("Stand-in installer for http://www.uvnc.eu/download/10962/UltraVnc_10962_x64.msi\n", Downloaded("VNCServer.msi"));
             Assert.Equal("Stand-in installer for https://www.7-zip.org/a/7z1900-x64.msi\n", Downloaded("7z.msi"));
-            Assert.Equal(new[] { @"msiexec.exe /i C:\DownloadAuto\Acrobat.msi/passive", @"msiexec.exe /i C:\DownloadAuto\VNCServer.msi/passive", @"msiexec.exe /i C:\DownloadAuto\7z.msi/passive" }, Log());
+            Assert.Equal(new[] { @"msiexec.exe /i C:\DownloadAuto\Acrobat.msi /passive", @"msiexec.exe /i C:\DownloadAuto\VNCServer.msi /passive", @"msiexec.exe /i C:\DownloadAuto\7z.msi /passive" }, Log());
             Assert.DoesNotContain("Processo falhou!", Messages);
         }
 
@@ -35,12 +36,13 @@ namespace EldaVex.Tests
                 var form = Open<DownloadForm>();
                 Tick(form, "UltraVNC");
                 Click(form, "DownloadButton");
+                Click(form, "Gescon");
             }
             finally
             {
                 WebRequest.DefaultWebProxy = proxy;
             }
-            Assert.Contains("Processo falhou!", Messages);
+            Assert.Equal(new[] { "Processo falhou!", "Processo falhou!" }, Messages.Skip(1));
             Assert.Empty(Log());
         }
 

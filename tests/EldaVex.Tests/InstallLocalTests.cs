@@ -1,5 +1,9 @@
 using System;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
 
@@ -20,6 +24,28 @@ namespace EldaVex.Tests
             Assert.True(form.Controls["LoadingGif"].Visible);
             PumpUntil(() => !form.Controls["LoadingGif"].Visible);
             return form;
+        }
+
+        /// <summary>
+        /// Runs the test with $STANDIN_LOG a FIFO, so that each stand-in waits until the test reads
+        /// its line.
+        /// </summary>
+        private static void WithWaitingStandIns(Action<string> test)
+        {
+            var fifo = Path.GetFullPath("stand-in.fifo");
+            var log = Environment.GetEnvironmentVariable("STANDIN_LOG");
+            File.Delete(fifo);
+            Process.Start("mkfifo", fifo).WaitForExit();
+            Environment.SetEnvironmentVariable("STANDIN_LOG", fifo);
+            try
+            {
+                test(fifo);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("STANDIN_LOG", log);
+                File.Delete(fifo);
+            }
         }
 
         [Fact]
@@ -55,6 +81,45 @@ namespace EldaVex.Tests
             }
             Assert.Equal(new[] { Office13Pro }, Log());
             Assert.Contains("Processo falhou!\nVerifique a conexão com servidor \"192.168.254.200\"", Messages);
+        }
+
+        [Fact]
+        public void TheFormKeepsRespondingWhileTheOfficeSuiteInstalls()
+        {
+            WithWaitingStandIns(fifo =>
+            {
+                var form = Open<InstallLocal>();
+                ((ComboBox)form.Controls["OfficeList"]).SelectedItem = "Office 13 Pro";
+                Click(form, "InstallButton");
+                var office = Task.Run(() => { Thread.Sleep(2000); return File.ReadAllText(fifo); });
+                var last = DateTime.Now;
+                var longest = TimeSpan.Zero;
+                PumpUntil(() =>
+                {
+                    longest = DateTime.Now - last > longest ? DateTime.Now - last : longest;
+                    last = DateTime.Now;
+                    return !form.Controls["LoadingGif"].Visible;
+                });
+                Assert.Equal(Office13Pro + "\n", office.Result);
+                Assert.True(longest < TimeSpan.FromSeconds(1), "the form stopped for " + longest);
+            });
+        }
+
+        [Fact]
+        public void ClosingTheFormDuringARunLetsTheRunFinish()
+        {
+            WithWaitingStandIns(fifo =>
+            {
+                var form = Open<InstallLocal>();
+                Tick(form, "LocalChrome");
+                ((ComboBox)form.Controls["OfficeList"]).SelectedItem = "Office 13 Pro";
+                Click(form, "InstallButton");
+                form.Close();
+                Assert.Equal("msiexec.exe /i " + Share + "Chrome.msi /passive\n", File.ReadAllText(fifo));
+                var office = Task.Run(() => File.ReadAllText(fifo));
+                Assert.True(office.Wait(5000), "no office suite");
+                Assert.Equal(Office13Pro + "\n", office.Result);
+            });
         }
     }
 }

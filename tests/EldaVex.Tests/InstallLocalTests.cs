@@ -15,13 +15,19 @@ namespace EldaVex.Tests
         private const string Antivirus = "//192.168.254.200/01-Programas/01-Antivírus/";
         private const string Office13Pro = "//192.168.254.200/01-Programas/16-Por Tecnicos DTI/Joaquim/Programas/Office/Office13pro/setup64.exe";
 
-        private InstallLocal Install(string office, params string[] packages)
+        private static InstallLocal Start(string office, params string[] packages)
         {
             var form = Open<InstallLocal>();
             Tick(form, packages);
             ((ComboBox)form.Controls["OfficeList"]).SelectedItem = office;
             Click(form, "InstallButton");
             Assert.True(form.Controls["LoadingGif"].Visible);
+            return form;
+        }
+
+        private InstallLocal Install(string office, params string[] packages)
+        {
+            var form = Start(office, packages);
             PumpUntil(() => !form.Controls["LoadingGif"].Visible);
             return form;
         }
@@ -88,16 +94,15 @@ namespace EldaVex.Tests
         {
             WithWaitingStandIns(fifo =>
             {
-                var form = Open<InstallLocal>();
-                ((ComboBox)form.Controls["OfficeList"]).SelectedItem = "Office 13 Pro";
-                Click(form, "InstallButton");
+                var form = Start("Office 13 Pro");
                 var office = Task.Run(() => { Thread.Sleep(2000); return File.ReadAllText(fifo); });
                 var last = DateTime.Now;
                 var longest = TimeSpan.Zero;
                 PumpUntil(() =>
                 {
-                    longest = DateTime.Now - last > longest ? DateTime.Now - last : longest;
-                    last = DateTime.Now;
+                    var now = DateTime.Now;
+                    longest = now - last > longest ? now - last : longest;
+                    last = now;
                     return !form.Controls["LoadingGif"].Visible;
                 });
                 Assert.Equal(Office13Pro + "\n", office.Result);
@@ -110,11 +115,7 @@ namespace EldaVex.Tests
         {
             WithWaitingStandIns(fifo =>
             {
-                var form = Open<InstallLocal>();
-                Tick(form, "LocalChrome");
-                ((ComboBox)form.Controls["OfficeList"]).SelectedItem = "Office 13 Pro";
-                Click(form, "InstallButton");
-                form.Close();
+                Start("Office 13 Pro", "LocalChrome").Close();
                 Assert.Equal("msiexec.exe /i " + Share + "Chrome.msi /passive\n", File.ReadAllText(fifo));
                 var office = Task.Run(() => File.ReadAllText(fifo));
                 Assert.True(office.Wait(5000), "no office suite");

@@ -44,7 +44,7 @@ namespace EldaVex
             resources.ApplyResources(this.ShowKeyButton, "ShowKeyButton");
             this.ShowKeyButton.Name = "ShowKeyButton";
             this.ShowKeyButton.UseVisualStyleBackColor = true;
-            this.ShowKeyButton.Click += new System.EventHandler(this.TesteButton_Click);
+            this.ShowKeyButton.Click += new System.EventHandler(this.ShowKeyButton_Click);
             this.ShowKeyButton.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.WindowsKeyOk_PreviewKeyDown);
             // 
             // WinKey1

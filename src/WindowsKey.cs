@@ -31,22 +31,22 @@ namespace EldaVex
         private void WindowsKeyOk_Click(object sender, EventArgs e)
         {
             MessageBox.Show("A Chave é: " + WinKey1.Text + "-" + WinKey2.Text + "-" + WinKey3.Text + "-" + WinKey4.Text + "-" + WinKey5.Text);
-            System.Diagnostics.Process build = new System.Diagnostics.Process();
-            build.StartInfo.FileName = @"cmd.exe";
-            build.StartInfo.Arguments = "/c " + @"C:\Windows\SysWOW64\slmgr.vbs -ipk " + SomenteLetrasENumeros(WinKey1.Text) + "-" + SomenteLetrasENumeros(WinKey2.Text) + "-" + SomenteLetrasENumeros(WinKey3.Text) + "-" + SomenteLetrasENumeros(WinKey4.Text) + "-" + SomenteLetrasENumeros(WinKey5.Text);
-            build.Start();
-            build.Dispose();
+            System.Diagnostics.Process cmd = new System.Diagnostics.Process();
+            cmd.StartInfo.FileName = @"cmd.exe";
+            cmd.StartInfo.Arguments = "/c " + @"C:\Windows\SysWOW64\slmgr.vbs -ipk " + SomenteLetrasENumeros(WinKey1.Text) + "-" + SomenteLetrasENumeros(WinKey2.Text) + "-" + SomenteLetrasENumeros(WinKey3.Text) + "-" + SomenteLetrasENumeros(WinKey4.Text) + "-" + SomenteLetrasENumeros(WinKey5.Text);
+            cmd.Start();
+            cmd.Dispose();
 
             Close();
         }
 
-        private void TesteButton_Click(object sender, EventArgs e)
+        private void ShowKeyButton_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process build = new System.Diagnostics.Process();
-            build.StartInfo.FileName = @"cmd.exe";
-            build.StartInfo.Arguments = "/c " + @"C:\Windows\SysWOW64\slmgr.vbs -dli";
-            build.Start();
-            build.Dispose();
+            System.Diagnostics.Process cmd = new System.Diagnostics.Process();
+            cmd.StartInfo.FileName = @"cmd.exe";
+            cmd.StartInfo.Arguments = "/c " + @"C:\Windows\SysWOW64\slmgr.vbs -dli";
+            cmd.Start();
+            cmd.Dispose();
         }
 
 

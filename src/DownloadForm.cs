@@ -81,133 +81,133 @@ namespace EldaVex
             {
                 if (AcrobatInstall == 1)
                 {
-                    WebClient Atendimento = new WebClient();
-                    Atendimento.DownloadFile("ftp://ftp.adobe.com/pub/adobe/reader/win/11.x/11.0.00/en_US/AdbeRdr11000_en_US.msi", @"C:\DownloadAuto\Acrobat.msi");
-                    Process Atendimento1 = new Process();
-                    Atendimento1.StartInfo.FileName = @"msiexec.exe";
-                    Atendimento1.StartInfo.Arguments = "/i \"C:\\DownloadAuto\\Acrobat.msi\" /passive";
-                    Atendimento1.Start();
-                    Atendimento1.WaitForExit();
+                    WebClient Download = new WebClient();
+                    Download.DownloadFile("ftp://ftp.adobe.com/pub/adobe/reader/win/11.x/11.0.00/en_US/AdbeRdr11000_en_US.msi", @"C:\DownloadAuto\Acrobat.msi");
+                    Process Installer = new Process();
+                    Installer.StartInfo.FileName = @"msiexec.exe";
+                    Installer.StartInfo.Arguments = "/i \"C:\\DownloadAuto\\Acrobat.msi\" /passive";
+                    Installer.Start();
+                    Installer.WaitForExit();
                 }
                 if (VLCInstall == 1)
                 {
-                    WebClient Atendimento = new WebClient();
-                    Atendimento.DownloadFile("https://ufpr.dl.sourceforge.net/project/vlcplayermsiinstallers/v3.0.6/vlc-3.0.6.msi", @"C:\DownloadAuto\VLC.msi");
-                    Process Atendimento1 = new Process();
-                    Atendimento1.StartInfo.FileName = @"msiexec.exe";
-                    Atendimento1.StartInfo.Arguments = "/i \"C:\\DownloadAuto\\VLC.msi\" /passive";
-                    Atendimento1.Start();
-                    Atendimento1.WaitForExit();
+                    WebClient Download = new WebClient();
+                    Download.DownloadFile("https://ufpr.dl.sourceforge.net/project/vlcplayermsiinstallers/v3.0.6/vlc-3.0.6.msi", @"C:\DownloadAuto\VLC.msi");
+                    Process Installer = new Process();
+                    Installer.StartInfo.FileName = @"msiexec.exe";
+                    Installer.StartInfo.Arguments = "/i \"C:\\DownloadAuto\\VLC.msi\" /passive";
+                    Installer.Start();
+                    Installer.WaitForExit();
                 }
                 if (UltraVNCInstall == 1)
                 {
-                    WebClient Atendimento = new WebClient();
-                    Atendimento.DownloadFile("http://www.uvnc.eu/download/10962/UltraVnc_10962_x64.msi", @"C:\DownloadAuto\VNCServer.msi");
-                    Process Atendimento1 = new Process();
-                    Atendimento1.StartInfo.FileName = @"msiexec.exe";
-                    Atendimento1.StartInfo.Arguments = "/i \"C:\\DownloadAuto\\VNCServer.msi\" /passive";
-                    Atendimento1.Start();
-                    Atendimento1.WaitForExit();
+                    WebClient Download = new WebClient();
+                    Download.DownloadFile("http://www.uvnc.eu/download/10962/UltraVnc_10962_x64.msi", @"C:\DownloadAuto\VNCServer.msi");
+                    Process Installer = new Process();
+                    Installer.StartInfo.FileName = @"msiexec.exe";
+                    Installer.StartInfo.Arguments = "/i \"C:\\DownloadAuto\\VNCServer.msi\" /passive";
+                    Installer.Start();
+                    Installer.WaitForExit();
                 }
                 if (ChromeInstall == 1)
                 {
-                    WebClient Atendimento = new WebClient();
-                    Atendimento.DownloadFile("https://dl.google.com/edgedl/chrome/install/GoogleChromeStandaloneEnterprise64.msi", @"C:\DownloadAuto\Chrome.msi");
-                    Process Atendimento1 = new Process();
-                    Atendimento1.StartInfo.FileName = @"msiexec.exe";
-                    Atendimento1.StartInfo.Arguments = "/i \"C:\\DownloadAuto\\Chrome.msi\" /passive";
-                    Atendimento1.Start();
-                    Atendimento1.WaitForExit();
+                    WebClient Download = new WebClient();
+                    Download.DownloadFile("https://dl.google.com/edgedl/chrome/install/GoogleChromeStandaloneEnterprise64.msi", @"C:\DownloadAuto\Chrome.msi");
+                    Process Installer = new Process();
+                    Installer.StartInfo.FileName = @"msiexec.exe";
+                    Installer.StartInfo.Arguments = "/i \"C:\\DownloadAuto\\Chrome.msi\" /passive";
+                    Installer.Start();
+                    Installer.WaitForExit();
                 }
                 if (ZipInstall == 1)
                 {
-                    WebClient Atendimento = new WebClient();
-                    Atendimento.DownloadFile("https://www.7-zip.org/a/7z1900-x64.msi", @"C:\DownloadAuto\7z.msi");
-                    Process Atendimento1 = new Process();
-                    Atendimento1.StartInfo.FileName = @"msiexec.exe";
-                    Atendimento1.StartInfo.Arguments = "/i \"C:\\DownloadAuto\\7z.msi\" /passive";
-                    Atendimento1.Start();
-                    Atendimento1.WaitForExit();
+                    WebClient Download = new WebClient();
+                    Download.DownloadFile("https://www.7-zip.org/a/7z1900-x64.msi", @"C:\DownloadAuto\7z.msi");
+                    Process Installer = new Process();
+                    Installer.StartInfo.FileName = @"msiexec.exe";
+                    Installer.StartInfo.Arguments = "/i \"C:\\DownloadAuto\\7z.msi\" /passive";
+                    Installer.Start();
+                    Installer.WaitForExit();
                 }
                 if (FirefoxInstall == 1)
                 {
-                    WebClient Atendimento = new WebClient();
-                    Atendimento.DownloadFile("https://download-installer.cdn.mozilla.net/pub/firefox/releases/70.0.1/win64/pt-BR/Firefox%20Setup%2070.0.1.msi", @"C:\DownloadAuto\Firefox.msi");
-                    Process Atendimento1 = new Process();
-                    Atendimento1.StartInfo.FileName = "cmd.exe";
-                    Atendimento1.StartInfo.Arguments = "/c  C:\\DownloadAuto\\Firefox.msi /passive";
-                    Atendimento1.Start();
-                    Atendimento1.WaitForExit();
+                    WebClient Download = new WebClient();
+                    Download.DownloadFile("https://download-installer.cdn.mozilla.net/pub/firefox/releases/70.0.1/win64/pt-BR/Firefox%20Setup%2070.0.1.msi", @"C:\DownloadAuto\Firefox.msi");
+                    Process Installer = new Process();
+                    Installer.StartInfo.FileName = "cmd.exe";
+                    Installer.StartInfo.Arguments = "/c  C:\\DownloadAuto\\Firefox.msi /passive";
+                    Installer.Start();
+                    Installer.WaitForExit();
                 }
                 if (AnyDeskCMInstall == 1)
                 {
-                    WebClient Atendimento = new WebClient();
-                    Atendimento.DownloadFile("https://download.anydesk.com/AnyDesk-CM.msi", @"C:\DownloadAuto\AnyDeskCM.msi");
-                    Process Atendimento1 = new Process();
-                    Atendimento1.StartInfo.FileName = "msiexec.exe";
-                    Atendimento1.StartInfo.Arguments = "/i \"C:\\DownloadAuto\\AnyDeskCM.msi\" /passive";
-                    Atendimento1.Start();
-                    Atendimento1.WaitForExit();
+                    WebClient Download = new WebClient();
+                    Download.DownloadFile("https://download.anydesk.com/AnyDesk-CM.msi", @"C:\DownloadAuto\AnyDeskCM.msi");
+                    Process Installer = new Process();
+                    Installer.StartInfo.FileName = "msiexec.exe";
+                    Installer.StartInfo.Arguments = "/i \"C:\\DownloadAuto\\AnyDeskCM.msi\" /passive";
+                    Installer.Start();
+                    Installer.WaitForExit();
                 }
                 if (AnyDeskSMInstall == 1)
                 {
-                    WebClient Atendimento = new WebClient();
-                    Atendimento.DownloadFile("https://download.anydesk.com/AnyDesk-SM.msi", @"C:\DownloadAuto\AnyDeskSM.msi");
-                    Process Atendimento1 = new Process();
-                    Atendimento1.StartInfo.FileName = @"msiexec.exe";
-                    Atendimento1.StartInfo.Arguments = "/i \"C:\\DownloadAuto\\AnyDeskSM.msi\" /passive";
-                    Atendimento1.Start();
-                    Atendimento1.WaitForExit();
+                    WebClient Download = new WebClient();
+                    Download.DownloadFile("https://download.anydesk.com/AnyDesk-SM.msi", @"C:\DownloadAuto\AnyDeskSM.msi");
+                    Process Installer = new Process();
+                    Installer.StartInfo.FileName = @"msiexec.exe";
+                    Installer.StartInfo.Arguments = "/i \"C:\\DownloadAuto\\AnyDeskSM.msi\" /passive";
+                    Installer.Start();
+                    Installer.WaitForExit();
                 }
                 if (NAPS2Install == 1)
                 {
-                    WebClient Atendimento = new WebClient();
-                    Atendimento.DownloadFile("https://github.com/cyanfish/naps2/releases/download/v6.1.2/naps2-6.1.2-setup.msi", @"C:\DownloadAuto\NAPS2.msi");
-                    Process Atendimento1 = new Process();
-                    Atendimento1.StartInfo.FileName = @"msiexec.exe";
-                    Atendimento1.StartInfo.Arguments = "/i \"C:\\DownloadAuto\\NAPS2.msi\" /passive";
-                    Atendimento1.Start();
-                    Atendimento1.WaitForExit();
+                    WebClient Download = new WebClient();
+                    Download.DownloadFile("https://github.com/cyanfish/naps2/releases/download/v6.1.2/naps2-6.1.2-setup.msi", @"C:\DownloadAuto\NAPS2.msi");
+                    Process Installer = new Process();
+                    Installer.StartInfo.FileName = @"msiexec.exe";
+                    Installer.StartInfo.Arguments = "/i \"C:\\DownloadAuto\\NAPS2.msi\" /passive";
+                    Installer.Start();
+                    Installer.WaitForExit();
                 }
                 if (WPSInstall == 1)
                 {
-                    WebClient Atendimento = new WebClient();
-                    Atendimento.DownloadFile("http://wdl1.pcfg.cache.wpscdn.com/wpsdl/wpsoffice/download/11.2.0.8942/WPSOffice_11.2.0.8942.exe", @"C:\DownloadAuto\WPS.exe");
-                    Process Atendimento1 = new Process();
-                    Atendimento1.StartInfo.FileName = "cmd.exe";
-                    Atendimento1.StartInfo.Arguments = @"/c c:\DownloadAuto\WPS.exe /S";
-                    Atendimento1.Start();
-                    Atendimento1.WaitForExit();
+                    WebClient Download = new WebClient();
+                    Download.DownloadFile("http://wdl1.pcfg.cache.wpscdn.com/wpsdl/wpsoffice/download/11.2.0.8942/WPSOffice_11.2.0.8942.exe", @"C:\DownloadAuto\WPS.exe");
+                    Process Installer = new Process();
+                    Installer.StartInfo.FileName = "cmd.exe";
+                    Installer.StartInfo.Arguments = @"/c c:\DownloadAuto\WPS.exe /S";
+                    Installer.Start();
+                    Installer.WaitForExit();
                 }
                 if (WarsawInstall == 1)
                 {
-                    WebClient Atendimento = new WebClient();
-                    Atendimento.DownloadFile("https://reposegcartao.saude.gov.br/warsaw/Install/DiagnosticoCDS.exe", @"C:\DownloadAuto\Warsaw.exe");
-                    Process Atendimento1 = new Process();
-                    Atendimento1.StartInfo.FileName = @"cmd.exe";
-                    Atendimento1.StartInfo.Arguments = @"/c c:\DownloadAuto\Warsaw.exe";
-                    Atendimento1.Start();
-                    Atendimento1.WaitForExit();
+                    WebClient Download = new WebClient();
+                    Download.DownloadFile("https://reposegcartao.saude.gov.br/warsaw/Install/DiagnosticoCDS.exe", @"C:\DownloadAuto\Warsaw.exe");
+                    Process Installer = new Process();
+                    Installer.StartInfo.FileName = @"cmd.exe";
+                    Installer.StartInfo.Arguments = @"/c c:\DownloadAuto\Warsaw.exe";
+                    Installer.Start();
+                    Installer.WaitForExit();
                 }
                 if (TeracopyInstall == 1)
                 {
-                    WebClient Atendimento = new WebClient();
-                    Atendimento.DownloadFile("http://s3.amazonaws.com/codesector-us/teracopy.exe", @"C:\DownloadAuto\Teracopy.exe");
-                    Process Atendimento1 = new Process();
-                    Atendimento1.StartInfo.FileName = @"cmd.exe";
-                    Atendimento1.StartInfo.Arguments = @"/c c:\DownloadAuto\Teracopy.exe /silent";
-                    Atendimento1.Start();
-                    Atendimento1.WaitForExit();
+                    WebClient Download = new WebClient();
+                    Download.DownloadFile("http://s3.amazonaws.com/codesector-us/teracopy.exe", @"C:\DownloadAuto\Teracopy.exe");
+                    Process Installer = new Process();
+                    Installer.StartInfo.FileName = @"cmd.exe";
+                    Installer.StartInfo.Arguments = @"/c c:\DownloadAuto\Teracopy.exe /silent";
+                    Installer.Start();
+                    Installer.WaitForExit();
                 }
                 if (UltraViewerInstall == 1)
                 {
-                    WebClient Temp = new WebClient();
-                    Temp.DownloadFile("http://dlus3.ultraviewer.net/UltraViewer_setup_6.2_pt.exe", @"C:\DownloadAuto\UltraViewer.exe");
-                    Process Temp1 = new Process();
-                    Temp1.StartInfo.FileName = "cmd.exe";
-                    Temp1.StartInfo.Arguments = "/c \"C:\\DownloadAuto\\UltraViewer.exe\" /SILENT";
-                    Temp1.Start();
-                    Temp1.WaitForExit();
+                    WebClient Download = new WebClient();
+                    Download.DownloadFile("http://dlus3.ultraviewer.net/UltraViewer_setup_6.2_pt.exe", @"C:\DownloadAuto\UltraViewer.exe");
+                    Process Installer = new Process();
+                    Installer.StartInfo.FileName = "cmd.exe";
+                    Installer.StartInfo.Arguments = "/c \"C:\\DownloadAuto\\UltraViewer.exe\" /SILENT";
+                    Installer.Start();
+                    Installer.WaitForExit();
                 }
             }
             catch (Exception ex)
@@ -410,19 +410,19 @@ namespace EldaVex
             try
             {
                 System.IO.Directory.CreateDirectory(@"C:\DownloadAuto\");
-                WebClient Temp = new WebClient();
-                Temp.DownloadFile("https://get.webpkiplugin.com/Downloads/2.10.0/setup-win-pt", @"C:\DownloadAuto\WebPKIChrome.msi");
-                Temp.DownloadFile("https://get.webpkiplugin.com/Downloads/2.7.0/setup-ie", @"C:\DownloadAuto\WebPKIie.exe");
-                Process Temp1 = new Process();
-                Temp1.StartInfo.FileName = "msiexec.exe";
-                Temp1.StartInfo.Arguments = "/i c:\\DownloadAuto\\WebPKIChrome.msi /passive";
-                Temp1.Start();
-                Temp1.WaitForExit();
-                Process Temp2 = new Process();
-                Temp2.StartInfo.FileName = "cmd.exe";
-                Temp2.StartInfo.Arguments = "/c c:\\DownloadAuto\\WebPKIie.exe /passive";
-                Temp2.Start();
-                Temp2.WaitForExit();
+                WebClient Download = new WebClient();
+                Download.DownloadFile("https://get.webpkiplugin.com/Downloads/2.10.0/setup-win-pt", @"C:\DownloadAuto\WebPKIChrome.msi");
+                Download.DownloadFile("https://get.webpkiplugin.com/Downloads/2.7.0/setup-ie", @"C:\DownloadAuto\WebPKIie.exe");
+                Process InstallerChrome = new Process();
+                InstallerChrome.StartInfo.FileName = "msiexec.exe";
+                InstallerChrome.StartInfo.Arguments = "/i c:\\DownloadAuto\\WebPKIChrome.msi /passive";
+                InstallerChrome.Start();
+                InstallerChrome.WaitForExit();
+                Process InstallerIE = new Process();
+                InstallerIE.StartInfo.FileName = "cmd.exe";
+                InstallerIE.StartInfo.Arguments = "/c c:\\DownloadAuto\\WebPKIie.exe /passive";
+                InstallerIE.Start();
+                InstallerIE.WaitForExit();
                 MessageBox.Show("Web PKI para chrome e IE foram instalados! \nÉ necessário habilitar os componentes no IE e instalar a extensão no chrome.");
             }
             catch (Exception ex)

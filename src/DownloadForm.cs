@@ -62,7 +62,7 @@ namespace EldaVex
             {
                 if (!System.IO.Directory.Exists(filePath))
                 {
-                    System.IO.DirectoryInfo di = System.IO.Directory.CreateDirectory(filePath);
+                    System.IO.Directory.CreateDirectory(filePath);
                     MessageBox.Show("Séra feito o download, aguarde um momento.");
                 }
                 else
@@ -70,12 +70,11 @@ namespace EldaVex
                     MessageBox.Show("Será feito o download, aguarde um momento.");
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 MessageBox.Show("Processo Falhou:");
                 return;
             }
-            finally { }
 
             try
             {
@@ -210,11 +209,10 @@ namespace EldaVex
                     Installer.WaitForExit();
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 MessageBox.Show("Processo falhou!");
             }
-            finally { }
         }
 
         /// <summary>
@@ -398,11 +396,10 @@ namespace EldaVex
                     writer.Flush();
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 MessageBox.Show("Operação falhou!");
             }
-            finally { }
         }
 
         private void Gescon_Click(object sender, EventArgs e)
@@ -425,11 +422,10 @@ namespace EldaVex
                 InstallerIE.WaitForExit();
                 MessageBox.Show("Web PKI para chrome e IE foram instalados! \nÉ necessário habilitar os componentes no IE e instalar a extensão no chrome.");
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 MessageBox.Show("Processo falhou!");
             }
-            finally { }
         }
 
         private void UltraViewer_CheckedChanged(object sender, EventArgs e)

@@ -26,12 +26,11 @@ namespace EldaVex
             var ProcessoNovo = new Thread(ProcessarInfo);
             ProcessoNovo.Start();
             LoadingGif.Visible = true;
-            // Docking to Fill covers the whole client area, 393 by 329, which matches ClientSize
-            // in the designer. The overlay hides the checkboxes and the button while the run is in
-            // progress.
+            // Docking to Fill covers the whole client area. The overlay hides the checkboxes and
+            // the button while the run is in progress.
             LoadingGif.Dock = DockStyle.Fill;
             LoadingGif.Location = new Point(0, 0);
-            LoadingGif.Size = new Size(393, 329);
+            LoadingGif.Size = ClientSize;
             LoadingGif.SizeMode = PictureBoxSizeMode.StretchImage;
         }
 

@@ -23,8 +23,8 @@ namespace EldaVex
         {
             // The installs run off the UI thread so the form can keep repainting the animated
             // overlay while each installer is waited on.
-            var ProcessoNovo = new Thread(ProcessarInfo);
-            ProcessoNovo.Start();
+            var Worker = new Thread(ProcessarInfo);
+            Worker.Start();
             LoadingGif.Visible = true;
             // Docking to Fill covers the whole client area. The overlay hides the checkboxes and
             // the button while the run is in progress.
